@@ -46,6 +46,7 @@ namespace BraviBex
         private System.Windows.Forms.Label testlbl;
         private System.Windows.Forms.Button LookupBTN2;
         private System.Windows.Forms.Button LookupBTN1;
+        private System.Windows.Forms.Button HelperBtn;
         
         #region Windows Form Designer generated code
 
@@ -63,6 +64,7 @@ namespace BraviBex
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.LookupBTN2 = new System.Windows.Forms.Button();
             this.LookupBTN1 = new System.Windows.Forms.Button();
+            this.HelperBtn = new System.Windows.Forms.Button();
             this.UseAreaFilterCB = new System.Windows.Forms.CheckBox();
             this.YlocLbl = new System.Windows.Forms.Label();
             this.ZlocLbl = new System.Windows.Forms.Label();
@@ -128,6 +130,7 @@ namespace BraviBex
             // 
             // groupBox1
             // 
+            this.groupBox1.Controls.Add(this.HelperBtn);
             this.groupBox1.Controls.Add(this.LookupBTN2);
             this.groupBox1.Controls.Add(this.LookupBTN1);
             this.groupBox1.Controls.Add(this.UseAreaFilterCB);
@@ -172,6 +175,16 @@ namespace BraviBex
             this.LookupBTN1.TabIndex = 39;
             this.LookupBTN1.UseVisualStyleBackColor = true;
             this.LookupBTN1.Click += new System.EventHandler(this.LookupBTN1_Click);
+            // 
+            // HelperBtn
+            // 
+            this.HelperBtn.Location = new System.Drawing.Point(208, 14);
+            this.HelperBtn.Name = "HelperBtn";
+            this.HelperBtn.Size = new System.Drawing.Size(63, 22);
+            this.HelperBtn.TabIndex = 41;
+            this.HelperBtn.Text = "Helper";
+            this.HelperBtn.UseVisualStyleBackColor = true;
+            this.HelperBtn.Click += new System.EventHandler(this.HelperBtn_Click);
             // 
             // UseAreaFilterCB
             // 

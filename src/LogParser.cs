@@ -56,7 +56,6 @@ namespace BraviBex
             // writing.
             FileStream fs = new FileStream(LogPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 
-            StreamReader sr = new StreamReader(fs);
             long endOfFile = fs.Length;
             fs.Seek(endOfFile, SeekOrigin.Begin);
 
@@ -117,7 +116,7 @@ namespace BraviBex
                 // Stops after 100 blank lines in a row as well as at the window end.
                 while (fs.Position < SizeofLoad && numblanks < 100)
                 {
-                    record = sr.ReadLine();
+                    record = ReadLine(fs);
                     if (!string.IsNullOrEmpty(record))
                     {
                         numblanks = 0;
@@ -128,8 +127,8 @@ namespace BraviBex
                             if (record.Substring(39).StartsWith("Your location is"))
                             {
                                 found = record;
-                                // The first match in the newest window that holds any match wins,
-                                // even though a later line in that window may also match.
+                                // Reading goes on to the window end, so the last match in the
+                                // newest window that holds any match wins.
                                 End = true;
                             }
                         }
@@ -142,6 +141,28 @@ namespace BraviBex
             }
 
             return found;
+        }
+
+        /// <summary>
+        /// Reads one line straight from the file, so fs.Position is where the next line starts
+        /// and nothing read before a Seek is left over; null at the end of the file.
+        /// </summary>
+        private static string ReadLine(FileStream fs)
+        {
+            var line = new MemoryStream();
+            int b;
+            while ((b = fs.ReadByte()) != -1 && b != '\n')
+            {
+                if (b != '\r')
+                {
+                    line.WriteByte((byte)b);
+                }
+            }
+            if (b == -1 && line.Length == 0)
+            {
+                return null;
+            }
+            return System.Text.Encoding.UTF8.GetString(line.ToArray());
         }
     }
 }
