@@ -11,6 +11,7 @@ namespace BraviBex
         {
             this.mainForm = mainForm;
             InitializeComponent();
+            this.TopMost = BraviBex.Properties.Settings.Default.TopMost;
         }
 
         public CobjTiles()

@@ -20,6 +20,7 @@ namespace BraviBex
         {
             this.mainForm = mainForm;
             InitializeComponent();
+            TopMost = Properties.Settings.Default.TopMost;
         }
 
         private void FilterOk_Click(object sender, EventArgs e)
@@ -96,9 +97,10 @@ namespace BraviBex
                     locfilterLbl = locfilterLbl + " and Yloc < " + YmaxTB.Text;
                     wflag = 1;
                 }
-                // FilterSw is 0 when no section is used, 1 when only the area text exists, and 2
-                // once the name text holds the area text as well.
-                FilterSw = 1;
+                // FilterSw is 0 while no filter text exists (an area with every box empty gives
+                // none), 1 when only the area text exists, and 2 once the name text holds the area
+                // text as well.
+                FilterSw = wflag;
             }
 
             if (UseNameFilterCB.Checked)

@@ -140,6 +140,7 @@ namespace BraviBex
                 }
             }
 
+            fs.Close();
             return found;
         }
 

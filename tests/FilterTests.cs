@@ -49,6 +49,14 @@ public class FilterTests : UiTest
         Click(filter, "FilterOk");
         Assert.Equal("", main.FilterLbl.Text);
         Assert.Equal(5, Grid.Rows.Count);
+
+        Menu("Tools", "Filter...");
+        ((CheckBox)Box(filter, "UseAreaFilterCB")).Checked = true;
+        ((CheckBox)Box(filter, "UseNameFilterCB")).Checked = true;
+        Box(filter, "NameFilterTB").Text = "Table";
+        Click(filter, "FilterOk");
+        Assert.Equal("ItemName like '%Table%'", main.FilterLbl.Text);
+        Assert.Equal(1, Grid.Rows.Count);
     }
 
     [Fact]

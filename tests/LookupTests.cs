@@ -57,6 +57,11 @@ public class LookupTests : UiTest
         {
             Assert.True(new FileInfo(log).Length > 250000 * 4);
             Assert.Contains("Your location is 5000.50,", new LogParser().FindLastLoc(log));
+
+            // With no location in the newest window, the one just before that window is found.
+            WriteLog(3);
+            File.AppendAllText(log, string.Concat(Enumerable.Repeat(new string('x', 99) + "\r\n", 3000)));
+            Assert.Contains("Your location is 3.50,", new LogParser().FindLastLoc(log));
         }
         finally
         {
