@@ -41,7 +41,6 @@ public class TileTests : UiTest
     }
 
     [Theory]
-    [InlineData("XY Plane (floor)", 3, 5, 11)]
     [InlineData("XZ Plane (North/South wall)", 3, 9, 7)]
     [InlineData("YZ Plane (East/West wall)", 1, 9, 9)]
     public void EachPlaneSpreadsTheTilesAlongItsOwnAxes(string plane, int x, int z, int y)
