@@ -79,14 +79,14 @@ namespace BraviBex
         private void StartXTB_Leave(object sender, EventArgs e)
         {
             try
-            { decimal temp = Decimal.Parse(this.StartXTB.Text); }
+            { Decimal.Parse(this.StartXTB.Text); }
             catch (Exception)
             { this.StartXTB.Text = "0"; }
         }
 
         private void StartZTB_Leave(object sender, EventArgs e)
         {
-            try { decimal temp = Decimal.Parse(this.StartZTB.Text); }
+            try { Decimal.Parse(this.StartZTB.Text); }
             catch (Exception)
             { this.StartZTB.Text = "0"; }
 
@@ -95,7 +95,7 @@ namespace BraviBex
 
         private void StartYTB_Leave(object sender, EventArgs e)
         {
-            try { decimal temp = Decimal.Parse(this.StartYTB.Text); }
+            try { Decimal.Parse(this.StartYTB.Text); }
             catch (Exception)
             { this.StartYTB.Text = "0"; }
 
@@ -103,7 +103,7 @@ namespace BraviBex
 
         private void StartRotXTB_Leave(object sender, EventArgs e)
         {
-            try { decimal temp = Decimal.Parse(this.StartRotXTB.Text); }
+            try { Decimal.Parse(this.StartRotXTB.Text); }
             catch (Exception)
             { this.StartRotXTB.Text = "0"; }
 
@@ -111,7 +111,7 @@ namespace BraviBex
 
         private void StartRotZTB_Leave(object sender, EventArgs e)
         {
-            try { decimal temp = Decimal.Parse(this.StartRotZTB.Text); }
+            try { Decimal.Parse(this.StartRotZTB.Text); }
             catch (Exception)
             { this.StartRotZTB.Text = "0"; }
 
@@ -120,42 +120,42 @@ namespace BraviBex
 
         private void ItemScaleTB_Leave(object sender, EventArgs e)
         {
-            try { decimal temp = Decimal.Parse(this.ItemScaleTB.Text); }
+            try { Decimal.Parse(this.ItemScaleTB.Text); }
             catch (Exception)
             { this.ItemScaleTB.Text = "1"; }
         }
 
         private void NumTiles1TB_Leave(object sender, EventArgs e)
         {
-             try { decimal temp = Decimal.Parse(this.NumTiles1TB.Text); }
+             try { Decimal.Parse(this.NumTiles1TB.Text); }
             catch (Exception)
              { this.NumTiles1TB.Text = "1"; }
         }
 
         private void NumTiles2TB_Leave(object sender, EventArgs e)
         {
-            try { decimal temp = Decimal.Parse(this.NumTiles2TB.Text); }
+            try { Decimal.Parse(this.NumTiles2TB.Text); }
             catch (Exception)
             { this.NumTiles2TB.Text = "1"; }
         }
 
         private void TileSpace1TB_Leave(object sender, EventArgs e)
         {
-            try { decimal temp = Decimal.Parse(this.TileSpace1TB.Text); }
+            try { Decimal.Parse(this.TileSpace1TB.Text); }
             catch (Exception)
             { this.TileSpace1TB.Text = "1"; }
         }
 
         private void TileSpace2TB_Leave(object sender, EventArgs e)
         {
-            try { decimal temp = Decimal.Parse(this.TileSpace2TB.Text); }
+            try { Decimal.Parse(this.TileSpace2TB.Text); }
             catch (Exception)
             { this.TileSpace2TB.Text = "1"; }
         }
 
         private void StartRotYTB_Leave(object sender, EventArgs e)
         {
-            try { decimal temp = Decimal.Parse(this.StartRotYTB.Text); }
+            try { Decimal.Parse(this.StartRotYTB.Text); }
             catch (Exception)
             { this.StartRotYTB.Text = "0"; }
 

@@ -165,7 +165,7 @@ namespace BraviBex
         {
             try
             {
-                var newint = decimal.Parse(XminTB.Text);
+                decimal.Parse(XminTB.Text);
             }
             catch (Exception)
             {
@@ -177,7 +177,7 @@ namespace BraviBex
         {
             try
             {
-                var newint = decimal.Parse(XmaxTB.Text);
+                decimal.Parse(XmaxTB.Text);
             }
             catch (Exception)
             {
@@ -189,7 +189,7 @@ namespace BraviBex
         {
             try
             {
-                var newint = decimal.Parse(ZminTB.Text);
+                decimal.Parse(ZminTB.Text);
             }
             catch (Exception)
             {
@@ -201,7 +201,7 @@ namespace BraviBex
         {
             try
             {
-                var newint = decimal.Parse(YminTB.Text);
+                decimal.Parse(YminTB.Text);
             }
             catch (Exception)
             {
@@ -213,7 +213,7 @@ namespace BraviBex
         {
             try
             {
-                var newint = decimal.Parse(ZmaxTB.Text);
+                decimal.Parse(ZmaxTB.Text);
             }
             catch (Exception)
             {
@@ -225,7 +225,7 @@ namespace BraviBex
         {
             try
             {
-                var newint = decimal.Parse(YmaxTB.Text);
+                decimal.Parse(YmaxTB.Text);
             }
             catch (Exception)
             {
@@ -237,7 +237,7 @@ namespace BraviBex
         {
             try
             {
-                var newint = int.Parse(YmaxTB.Text);
+                int.Parse(YmaxTB.Text);
             }
             catch (Exception)
             {
