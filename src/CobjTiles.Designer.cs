@@ -263,7 +263,7 @@ namespace BraviBex
             this.NumTiles2TB.TabIndex = 24;
             this.NumTiles2TB.Text = "1";
             this.NumTiles2TB.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.NumTiles2TB.TextChanged += new System.EventHandler(this.textBox7_TextChanged);
+            this.NumTiles2TB.TextChanged += new System.EventHandler(this.NumTiles2TB_TextChanged);
             this.NumTiles2TB.Leave += new System.EventHandler(this.NumTiles2TB_Leave);
             // 
             // LbLAxis1a
@@ -283,7 +283,7 @@ namespace BraviBex
             this.LbLAxis2a.Size = new System.Drawing.Size(14, 13);
             this.LbLAxis2a.TabIndex = 26;
             this.LbLAxis2a.Text = "Y";
-            this.LbLAxis2a.Click += new System.EventHandler(this.label11_Click);
+            this.LbLAxis2a.Click += new System.EventHandler(this.LbLAxis2a_Click);
             // 
             // label12
             // 

@@ -56,7 +56,7 @@ namespace BraviBex
             
         }
 
-        private void label11_Click(object sender, EventArgs e)
+        private void LbLAxis2a_Click(object sender, EventArgs e)
         {
             
         }
@@ -66,7 +66,7 @@ namespace BraviBex
             this.Hide();
         }
 
-        private void textBox7_TextChanged(object sender, EventArgs e)
+        private void NumTiles2TB_TextChanged(object sender, EventArgs e)
         {
 
         }

@@ -107,7 +107,7 @@ namespace BraviBex
             this.XminTB.TabIndex = 2;
             this.XminTB.Text = "0";
             this.XminTB.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.XminTB.Leave += new System.EventHandler(this.XminTB_TextChanged);
+            this.XminTB.Leave += new System.EventHandler(this.XminTB_Leave);
             // 
             // XmaxTB
             // 
@@ -117,7 +117,7 @@ namespace BraviBex
             this.XmaxTB.TabIndex = 5;
             this.XmaxTB.Text = "0";
             this.XmaxTB.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.XmaxTB.Leave += new System.EventHandler(this.XmaxTB_TextChanged);
+            this.XmaxTB.Leave += new System.EventHandler(this.XmaxTB_Leave);
             // 
             // XLbl
             // 
@@ -222,7 +222,7 @@ namespace BraviBex
             this.YmaxTB.TabIndex = 7;
             this.YmaxTB.Text = "0";
             this.YmaxTB.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.YmaxTB.Leave += new System.EventHandler(this.YmaxTB_TextChanged);
+            this.YmaxTB.Leave += new System.EventHandler(this.YmaxTB_Leave);
             // 
             // YminTB
             // 
@@ -232,7 +232,7 @@ namespace BraviBex
             this.YminTB.TabIndex = 4;
             this.YminTB.Text = "0";
             this.YminTB.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.YminTB.Leave += new System.EventHandler(this.YminTB_TextChanged);
+            this.YminTB.Leave += new System.EventHandler(this.YminTB_Leave);
             // 
             // ZmaxTB
             // 
@@ -242,7 +242,7 @@ namespace BraviBex
             this.ZmaxTB.TabIndex = 6;
             this.ZmaxTB.Text = "0";
             this.ZmaxTB.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.ZmaxTB.Leave += new System.EventHandler(this.ZmaxTB_TextChanged);
+            this.ZmaxTB.Leave += new System.EventHandler(this.ZmaxTB_Leave);
             // 
             // ZminTB
             // 
@@ -252,7 +252,7 @@ namespace BraviBex
             this.ZminTB.TabIndex = 3;
             this.ZminTB.Text = "0";
             this.ZminTB.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.ZminTB.Leave += new System.EventHandler(this.ZminTB_TextChanged);
+            this.ZminTB.Leave += new System.EventHandler(this.ZminTB_Leave);
             // 
             // MaxLbl
             // 

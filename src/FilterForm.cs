@@ -161,7 +161,7 @@ namespace BraviBex
         /// Wired to Leave: text that decimal.Parse rejects is cleared, and an empty box is skipped
         /// when the filter is built.
         /// </summary>
-        private void XminTB_TextChanged(object sender, EventArgs e)
+        private void XminTB_Leave(object sender, EventArgs e)
         {
             try
             {
@@ -173,7 +173,7 @@ namespace BraviBex
             }
         }
 
-        private void XmaxTB_TextChanged(object sender, EventArgs e)
+        private void XmaxTB_Leave(object sender, EventArgs e)
         {
             try
             {
@@ -185,7 +185,7 @@ namespace BraviBex
             }
         }
 
-        private void ZminTB_TextChanged(object sender, EventArgs e)
+        private void ZminTB_Leave(object sender, EventArgs e)
         {
             try
             {
@@ -197,7 +197,7 @@ namespace BraviBex
             }
         }
 
-        private void YminTB_TextChanged(object sender, EventArgs e)
+        private void YminTB_Leave(object sender, EventArgs e)
         {
             try
             {
@@ -209,7 +209,7 @@ namespace BraviBex
             }
         }
 
-        private void ZmaxTB_TextChanged(object sender, EventArgs e)
+        private void ZmaxTB_Leave(object sender, EventArgs e)
         {
             try
             {
@@ -221,7 +221,7 @@ namespace BraviBex
             }
         }
 
-        private void YmaxTB_TextChanged(object sender, EventArgs e)
+        private void YmaxTB_Leave(object sender, EventArgs e)
         {
             try
             {
